@@ -41,6 +41,23 @@ namespace ISSDeluxeEditor
         }
     }
     #endregion
+    #region Scenario
+    /// <summary>
+    /// A scenario of an ISS Rom
+    /// </summary>
+    public class Scenario
+    {
+        public int ID;
+
+        /// <summary>
+        /// Constructor for the scenario at the given index
+        /// </summary>
+        public Scenario(int id)
+        {
+            ID = id;
+        }
+    }
+    #endregion
     #region Enums
     /// <summary>
     /// Types of stadium
