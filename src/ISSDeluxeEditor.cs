@@ -74,7 +74,7 @@ namespace ISSDeluxeEditor
         Naijeria
     }
     /// <summary>
-    /// Weatehr Value for General game logic
+    /// Weather Value for General game logic
     /// </summary>
     public enum Weather
     {
@@ -88,7 +88,7 @@ namespace ISSDeluxeEditor
         FineNight = 0x0A
     }
     /// <summary>
-    /// Starting Locatuons that can be assigned in ISS
+    /// Starting Locations that can be assigned in ISS
     /// </summary>
     public enum StartLocation
     {
